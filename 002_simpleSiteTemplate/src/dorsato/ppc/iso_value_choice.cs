@@ -1,0 +1,119 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
+using dorsato.ppc;
+using System.Data.OleDb;
+
+namespace dorsato.ppc
+{
+	/// <summary>
+	/// The constructor and every editing member are private, so nothing outside this class can
+	/// create, fill or change an instance.
+	/// </summary>
+	public class iso_value_choice : CollectionBase
+	{
+		protected int m_default_ndx;
+
+        protected void init_instance()
+		{
+		}
+
+		protected string m_name = "";
+
+		private iso_value_choice(string name)
+		{
+			m_name = name;
+			init_instance();
+		}
+
+        /// <summary>
+        /// An out-of-range index returns "" instead of throwing.
+        /// </summary>
+        public string this[int index]
+        {
+            get
+            {
+                if ((index < 0) || (index >= List.Count))
+                {
+                    return "";
+                }
+                return (string)List[index];
+            }
+        }
+
+
+        /// <summary>
+        /// Lookup is exact and case-sensitive; a missing choice returns "", which cannot be told
+        /// apart from a stored empty choice.
+        /// </summary>
+        public string this[string str_choice]
+        {
+            get
+            {
+                for (int i = 0; i < List.Count; i++)
+                {
+                    string inner_str = (string)List[i];
+                    if (inner_str == str_choice)
+                    {
+                        return inner_str;
+                    }
+                }
+                return "";
+            }
+        }
+
+        private string name
+		{
+			get
+			{
+				return m_name;
+			}
+			set
+			{
+				m_name = value;
+			}
+		}
+
+        private int default_choice_index
+		{
+			get
+			{
+				return m_default_ndx;
+			}
+			set
+			{
+				m_default_ndx = value;
+			}
+		}
+
+        /// <summary>
+        /// Unlike the indexers, this one does no range check, so an empty list or a bad index
+        /// throws.
+        /// </summary>
+        private string default_choice_value
+		{
+			get
+			{
+				return (string)this.List[m_default_ndx];
+			}
+		}
+
+        private void add(string str_choice)
+		{
+			string s = str_choice;
+			List.Add(s);
+		}
+
+        /// <summary>
+        /// An out-of-range index is ignored silently.
+        /// </summary>
+        private void remove(int ndx)
+		{
+			if (ndx < 0 || ndx >= List.Count)
+			{
+				return;
+			}
+			List.RemoveAt(ndx);
+		}
+	}
+}
