@@ -74,10 +74,11 @@ namespace simpleSiteTemplate
         {
             this.Startup += new System.EventHandler(simpleSitedoc_Startup);
             this.Shutdown += new System.EventHandler(simpleSitedoc_Shutdown);
+            this.New += new Microsoft.Office.Interop.Word.DocumentEvents2_NewEventHandler(simpleSitedoc_New);
         }
 
         /// <summary>
-        /// This is not hooked up in InternalStartup, so only Startup creates the panel.
+        /// Word raises New for a document made from the template; the panel is created only once.
         /// </summary>
         private void simpleSitedoc_New()
         {
