@@ -222,9 +222,8 @@ namespace simpleSiteTemplate
 					s_out += " width=\"" + Math.Min((int)t.PreferredWidth, 90) .ToString () + "%\" ";
 					break;
 				case WdPreferredWidthType.wdPreferredWidthPoints:
-					// Point widths also go through the cap of 90, so a width of 300 points is
-					// written as width="90".
-					s_out += " width=\"" + Math.Min((int)t.PreferredWidth, 90).ToString() + "\" ";
+					// A point width is written as it is.
+					s_out += " width=\"" + ((int)t.PreferredWidth).ToString() + "\" ";
 					break;
 				default :
 					// Any other width type makes the table full width.
