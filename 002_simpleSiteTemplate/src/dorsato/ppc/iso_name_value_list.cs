@@ -205,7 +205,7 @@ namespace dorsato.ppc
                 return 0.0;
             iso_name_value_item item = (iso_name_value_item)this.List[ndx];
             if (item != null)
-                return System.Convert.ToInt32(item.id);
+                return item.double_value;
             return 0.0;
         }
 
@@ -328,7 +328,7 @@ namespace dorsato.ppc
                 //special case - name without value
                 val = "";
             else
-                val = str.Substring(assign_ndx + 1);
+                val = str.Substring(assign_ndx + assign_string_len);
 
             iso_name_value_item nv_item = new iso_name_value_item(name, val, assign_string);
 

@@ -7,8 +7,7 @@ using System.Data.OleDb;
 namespace dorsato.ppc
 {
 	/// <summary>
-	/// The constructor and every editing member are private, so nothing outside this class can
-	/// create, fill or change an instance.
+	/// A named list of choices with a default one, given to an item with set_choice_list.
 	/// </summary>
 	public class iso_value_choice : CollectionBase
 	{
@@ -20,7 +19,7 @@ namespace dorsato.ppc
 
 		protected string m_name = "";
 
-		private iso_value_choice(string name)
+		public iso_value_choice(string name)
 		{
 			m_name = name;
 			init_instance();
@@ -62,7 +61,7 @@ namespace dorsato.ppc
             }
         }
 
-        private string name
+        public string name
 		{
 			get
 			{
@@ -74,7 +73,7 @@ namespace dorsato.ppc
 			}
 		}
 
-        private int default_choice_index
+        public int default_choice_index
 		{
 			get
 			{
@@ -90,7 +89,7 @@ namespace dorsato.ppc
         /// Unlike the indexers, this one does no range check, so an empty list or a bad index
         /// throws.
         /// </summary>
-        private string default_choice_value
+        public string default_choice_value
 		{
 			get
 			{
@@ -98,7 +97,7 @@ namespace dorsato.ppc
 			}
 		}
 
-        private void add(string str_choice)
+        public void add(string str_choice)
 		{
 			string s = str_choice;
 			List.Add(s);
@@ -107,7 +106,7 @@ namespace dorsato.ppc
         /// <summary>
         /// An out-of-range index is ignored silently.
         /// </summary>
-        private void remove(int ndx)
+        public void remove(int ndx)
 		{
 			if (ndx < 0 || ndx >= List.Count)
 			{
