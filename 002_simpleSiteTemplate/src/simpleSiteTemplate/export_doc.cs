@@ -721,6 +721,7 @@ namespace simpleSiteTemplate
 			// save the last paragraph
 			if ((str_last_paragraph.Length > 0) || (str_the_whole_paragraph.Length > 0))
 			{
+				str_the_whole_paragraph += pop_all_styles();
 				insert_paragraph(m_article_id, n_display_order, str_last_paragraph, str_the_whole_paragraph);
 				m_n_db_exported_paragraphs++;
 			}
