@@ -42,13 +42,12 @@ namespace example
         }
 
         /// <summary>
-        /// Does what Word and the VSTO runtime do when the document opens: starts the add-in, raises
+        /// Does what Word and the VSTO runtime do when a document opens: starts the add-in, raises
         /// New as for a document made from the template, and shows the actions pane in a window whose
         /// closing shuts the add-in down.
         /// </summary>
-        public static Form open_window(out simpleSitedoc addin)
+        public static Form open_window(Word.Document doc, out simpleSitedoc addin)
         {
-            Word.Document doc = open_document();
             HostRuntime runtime = new HostRuntime(new Word.Application(), doc);
             simpleSitedoc started = start(runtime);
             doc.RaiseNew();
@@ -67,7 +66,7 @@ namespace example
         static void Main()
         {
             simpleSitedoc addin;
-            Application.Run(open_window(out addin));
+            Application.Run(open_window(open_document(), out addin));
         }
     }
 }
