@@ -66,7 +66,6 @@ namespace Microsoft.Office.Interop.Word
         internal readonly StringBuilder text = new StringBuilder();
         internal readonly List<Run> formats = new List<Run>();
         internal readonly List<Paragraph> paragraphs = new List<Paragraph>();
-        internal readonly List<Table> tables = new List<Table>();
         internal readonly List<Bookmark> bookmarks = new List<Bookmark>();
         internal readonly List<InlineShape> shapes = new List<InlineShape>();
         readonly List<Style> styles = new List<Style>();
@@ -119,7 +118,7 @@ namespace Microsoft.Office.Interop.Word
         /// <summary>Each cell holds one Normal paragraph with the given text.</summary>
         public Table AddTable(params string[][] rows)
         {
-            Table t = new Table(this);
+            Table t = new Table();
             foreach (string[] cells in rows)
             {
                 Row row = new Row();
@@ -133,7 +132,6 @@ namespace Microsoft.Office.Interop.Word
                 AddParagraph("Normal").table = t; // end-of-row mark
                 t.rows.Add(row);
             }
-            tables.Add(t);
             return t;
         }
 
@@ -284,9 +282,7 @@ namespace Microsoft.Office.Interop.Word
 
     public class Table
     {
-        readonly Document doc;
         internal readonly List<Row> rows = new List<Row>();
-        internal Table(Document doc) { this.doc = doc; }
 
         public WordCollection<Row> Rows { get { return new WordCollection<Row>(rows); } }
         public int NestingLevel { get { return 1; } }
