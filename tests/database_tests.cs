@@ -49,6 +49,39 @@ namespace tests
             }
         }
 
+        [Fact]
+        public void a_stored_driver_that_no_provider_answers_shows_the_error_on_connect()
+        {
+            create_database("site_driver");
+            panel.Dispose();
+            document.RaiseNew();
+            simpleSiteTemplate.Properties.Settings p = simpleSiteTemplate.Properties.Settings.Default;
+            try
+            {
+                with_dialogs(() => click(panel, "btn_config"), dlg =>
+                {
+                    find<TextBox>(dlg, "idc_db_driver").Text = "Microsoft.Jet.OLEDB.4.0";
+                    with_dialogs(() => click(dlg, "btn_save"), answer(DialogResult.OK));
+                });
+                // Once through Settings' Save, then in a new panel that reads the stored driver.
+                for (int i = 0; i < 2; i++)
+                {
+                    find<TextBox>(panel, "idc_db_name").Text = "site_driver";
+                    Form box = with_dialogs(() => click(panel, "btn_connect"), answer(DialogResult.OK)).Single();
+                    Assert.Equal("The 'Microsoft.Jet.OLEDB.4.0' provider is not registered on the local machine.", message_of(box));
+                    Assert.Empty(items("cbox_languages"));
+                    panel.Dispose();
+                    document.RaiseNew();
+                }
+            }
+            finally
+            {
+                p.db_driver = "SQLOLEDB.1";
+                p.Save();
+                panel.apply_application_settings();
+            }
+        }
+
         static void fill_article(string database, string article_ref)
         {
             create_database(database);

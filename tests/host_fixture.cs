@@ -24,6 +24,8 @@ namespace tests
         static host_fixture()
         {
             simpleSiteTemplate.Properties.Settings p = simpleSiteTemplate.Properties.Settings.Default;
+            // Mono's Reset keeps the defaults (the driver's among them) only once the values are loaded.
+            _ = p.db_driver;
             p.Reset();
             p.css_table_cell = "cell_class";
             p.css_table_head = "head_class";

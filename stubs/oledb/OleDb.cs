@@ -9,6 +9,7 @@ using System.Data;
 using System.Data.Common;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
@@ -29,11 +30,21 @@ namespace System.Data.OleDb
             get { return sqlite == null ? ConnectionState.Closed : ConnectionState.Open; }
         }
 
-        /// <summary>Fails, as SQL Server does, when the catalog is not an existing database.</summary>
+        /// <summary>
+        /// Fails, as OLE DB does, for a provider other than SQL Server's (SQLOLEDB, SQLNCLI,
+        /// MSOLEDBSQL, with or without a version), and, as SQL Server does, when the catalog is not
+        /// an existing database.
+        /// </summary>
         public void Open()
         {
             DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
             builder.ConnectionString = ConnectionString;
+            object provider;
+            builder.TryGetValue("Provider", out provider);
+            if (!Regex.IsMatch((string)provider ?? "", @"^(SQLOLEDB|SQLNCLI|MSOLEDBSQL)\d*(\.\d+)?$", RegexOptions.IgnoreCase))
+            {
+                throw new InvalidOperationException("The '" + provider + "' provider is not registered on the local machine.");
+            }
             object catalog;
             builder.TryGetValue("Initial Catalog", out catalog);
             string file = Path.GetFullPath((catalog ?? "") + ".db");

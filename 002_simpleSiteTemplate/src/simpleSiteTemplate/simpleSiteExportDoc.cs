@@ -41,6 +41,7 @@ namespace simpleSiteTemplate
             m_db_connection.database_name = p.db_database;
             m_db_connection.sql_server_name = p.db_sql_server;
             m_db_connection.login_name = p.db_login;
+            m_db_connection.oledb_provider = p.db_driver;
             m_settings.doc_paragraph_title_style_name = p.doc_paragraph_title_style;
             m_settings.css_class_list = p.css_list;
             m_settings.css_class_table_cells = p.css_table_cell ;
@@ -309,6 +310,7 @@ namespace simpleSiteTemplate
             m_db_connection.login_name = p.db_login;
             m_db_connection.sql_server_name = p.db_sql_server ;
             m_db_connection.database_name = p.db_database;
+            m_db_connection.oledb_provider = p.db_driver;
 
             display_config_status(label_config_status);
             return true;
