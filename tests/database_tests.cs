@@ -47,6 +47,15 @@ namespace tests
             {
                 Assert.Empty(items(list));
             }
+
+            // A database without one of the lists' tables: that list stays empty and still paints.
+            create_database("site_no_categ");
+            sql("site_no_categ", "DROP TABLE sm_themes_categ");
+            find<TextBox>(panel, "idc_db_name").Text = "site_no_categ";
+            box = with_dialogs(() => click(panel, "btn_connect"), answer(DialogResult.OK)).Single();
+            Assert.Contains("sm_themes_categ", message_of(box));
+            Assert.Empty(items("cbox_article_categ"));
+            Assert.True(paints(find<ComboBox>(panel, "cbox_article_categ")));
         }
 
         [Fact]

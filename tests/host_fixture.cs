@@ -125,6 +125,14 @@ namespace tests
             return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
         }
 
+        /// <summary>Whether the box paints its border: one left between BeginUpdate and EndUpdate draws blank white.</summary>
+        public static bool paints(Control box)
+        {
+            System.Drawing.Bitmap drawn = new System.Drawing.Bitmap(box.Width, box.Height);
+            box.DrawToBitmap(drawn, new System.Drawing.Rectangle(0, 0, box.Width, box.Height));
+            return drawn.GetPixel(1, 1).ToArgb() != System.Drawing.Color.White.ToArgb();
+        }
+
         /// <summary>A new database file, named as the stand-in finds it, from the shipped schema.</summary>
         public static void create_database(string name)
         {

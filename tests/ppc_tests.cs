@@ -141,19 +141,24 @@ namespace tests
             Assert.False(result);
             Assert.Contains("nowhere", host_fixture.message_of(error));
             Assert.Null(box.DataSource);
+            ComboBox never_filled = new ComboBox();
+            host_fixture.with_dialogs(() => common_tools.fill_combobox(never_filled, "SELECT description, id FROM nowhere", "description", "id", conn, ref updating),
+                                      host_fixture.answer(DialogResult.OK));
+            Assert.True(host_fixture.paints(never_filled));
             Assert.False(updating);
         }
 
         [Fact]
         public void fill_data_providers_combobox_lists_the_installed_providers()
         {
-            ComboBox box = new ComboBox();
+            ComboBox box = new ComboBox { BindingContext = new BindingContext() };
             bool updating = true;
             Assert.False(common_tools.fill_data_providers_combobox(box, ref updating));
             updating = false;
             Assert.True(common_tools.fill_data_providers_combobox(box, ref updating));
             System.Data.DataTable providers = System.Data.Common.DbProviderFactories.GetFactoryClasses();
-            Assert.Equal(providers.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + "|" + r[1]), pairs((iso_name_value_list)box.DataSource));
+            Assert.Equal(providers.Rows.Cast<System.Data.DataRow>().Select(r => r[0] + "|" + r[2]), pairs((iso_name_value_list)box.DataSource));
+            Assert.Equal(providers.Rows[0][2], box.SelectedValue);
             Assert.False(updating);
         }
 

@@ -340,6 +340,7 @@ namespace simpleSiteTemplate
         {
             app_config_errors   dlg = new app_config_errors(m_parent_dlg);
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
     }

@@ -117,7 +117,6 @@ namespace simpleSiteTemplate
                 cbox.DataSource = valList;
                 cbox.DisplayMember = "description" ;
                 cbox.ValueMember = "id";
-                cbox.EndUpdate();
                 
             }
             catch (OleDbException e)
@@ -131,6 +130,7 @@ namespace simpleSiteTemplate
             }
             finally
             {
+                cbox.EndUpdate();
                 Cursor.Current = Cursors.Default;
                 if (rs != null)
                 {
@@ -418,6 +418,7 @@ namespace simpleSiteTemplate
             app_config_errors about_box = new app_config_errors(this);
 
             about_box.ShowDialog();
+            about_box.Dispose();
 
         }
     }

@@ -124,9 +124,6 @@ namespace dorsato.ppc
 				cbox.DataSource = curr_li;
 				cbox.DisplayMember = str_display_member;
 				cbox.ValueMember = str_value_member;
-				// If an error happens before this, EndUpdate is never called and the box can stay
-				// frozen.
-				cbox.EndUpdate();
 			}
 			catch(OleDbException ole_e)
 			{
@@ -140,8 +137,9 @@ namespace dorsato.ppc
 			}
 			finally
 			{
-                // The finally block always clears the flag and closes the reader, even on the
-                // early error returns.
+                // The finally block always ends the update, clears the flag and closes the reader,
+                // even on the early error returns.
+                cbox.EndUpdate();
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 cbox.ResumeLayout();
                 if (dr != null)
@@ -156,7 +154,7 @@ namespace dorsato.ppc
 
 		/// <summary>
 		/// Lists the installed ADO.NET provider factories. Column 0 is shown as the description and
-		/// column 1 is used as the id.
+		/// column 2, the invariant name, is the value.
 		/// </summary>
 		public static bool fill_data_providers_combobox( 
 				ComboBox cbox,
@@ -178,11 +176,11 @@ namespace dorsato.ppc
 			cbox.BeginUpdate();
 			foreach(DataRow row in dt.Rows)
 			{
-                curr_li.add(row[0].ToString(), row[1].ToString());
+                curr_li.add(row[0].ToString(), row[2].ToString());
 			}
 			cbox.DataSource = curr_li;
             cbox.DisplayMember = "description";
-            cbox.ValueMember = "id";
+            cbox.ValueMember = "val";
             cbox.EndUpdate();
 			cbox.ResumeLayout(true);
             updating_flag = false;
