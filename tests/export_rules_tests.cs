@@ -131,6 +131,10 @@ namespace tests
                 s.map.Add(new doc_css_style("Quote", "quote", false, true));
             }).Single()[1];
             Assert.Equal("<span class=\"code\"><pre>\n<b>\nx\n</pre></span>\n<span class=\"quote\">\nq&lt;<br>\n</span>\nn<br>\n", html);
+
+            export_settings code = settings(null);
+            code.map.Add(new doc_css_style("Code", "code", true, false));
+            Assert.Equal("<b>\r\nx", code.transform_text("Code", "<b>\r\nx"));
         }
 
         [Fact]

@@ -655,11 +655,11 @@ namespace simpleSiteTemplate
 					if ((str_last_paragraph.Length > 0) || (str_the_whole_paragraph.Length > 0))
 					{
 						str_the_whole_paragraph += pop_all_styles();
-						insert_paragraph(m_article_id, n_display_order, str_last_paragraph, str_the_whole_paragraph);
+						if (insert_paragraph(m_article_id, n_display_order, str_last_paragraph, str_the_whole_paragraph))
+							m_n_db_exported_paragraphs++;
 						str_last_paragraph = "";
 						str_the_whole_paragraph = "";
 						n_display_order += 10;
-						m_n_db_exported_paragraphs++;
 
                         //reset the stack
                         m_styles_stack.Clear();
@@ -722,8 +722,8 @@ namespace simpleSiteTemplate
 			if ((str_last_paragraph.Length > 0) || (str_the_whole_paragraph.Length > 0))
 			{
 				str_the_whole_paragraph += pop_all_styles();
-				insert_paragraph(m_article_id, n_display_order, str_last_paragraph, str_the_whole_paragraph);
-				m_n_db_exported_paragraphs++;
+				if (insert_paragraph(m_article_id, n_display_order, str_last_paragraph, str_the_whole_paragraph))
+					m_n_db_exported_paragraphs++;
 			}
 			// n_ndx can run past the count after the last paragraph, so it is capped.
 			m_n_doc_paragraphs_processed = Math.Min(n_ndx, m_n_doc_paragraphs);
@@ -782,6 +782,7 @@ namespace simpleSiteTemplate
 				// The reader is closed on every path, or the connection would stay busy for the
 				// paragraph inserts that follow.
 				if (r != null) r.Close();
+				cmd_ins.Dispose();
 			}
 			return true;
 		}
@@ -799,7 +800,7 @@ namespace simpleSiteTemplate
 
 			// remove excessive </u> tags in front of list start tags
 
-			str_text = str_text.Replace("</u>" + html_list_start_tag + "\n", "");
+			str_text = str_text.Replace("</u>" + html_list_start_tag + "\n", html_list_start_tag + "\n");
 
             str_now_yyyyMMdd_hhmmss();
 
@@ -825,8 +826,9 @@ namespace simpleSiteTemplate
 				MessageBox.Show(err.Message);
 				return false;
 			}
-			catch (Exception)
+			catch (Exception err)
 			{
+				MessageBox.Show(err.Message);
 				return false;
 			}
 			finally

@@ -319,7 +319,7 @@ namespace simpleSiteTemplate {
                 str_res = str_res.Replace( "\n", "<br>" );
                 return str_res;
             }
-            return translate_html( str_text, false );
+            return str_text;
         }
         /// <summary>
         /// Fills the style map from lines of the form "name=value", split on cfg_delimiter.
