@@ -754,8 +754,8 @@ namespace simpleSiteTemplate
 											+ "\n SELECT SCOPE_IDENTITY()";
 			// create the commands
 			OleDbCommand cmd_ins = new OleDbCommand(sql_cmd, m_conn);
-			cmd_ins.Parameters.AddWithValue("@description", (object)m_settings.article_description ?? "");
-			cmd_ins.Parameters.AddWithValue("@title", (object)m_settings.article_title ?? "");
+			cmd_ins.Parameters.AddWithValue("@description", m_settings.article_description ?? "");
+			cmd_ins.Parameters.AddWithValue("@title", m_settings.article_title ?? "");
 			OleDbDataReader r = null;
 			try
 			{
@@ -814,8 +814,8 @@ namespace simpleSiteTemplate
 
 			// create the commands
 			OleDbCommand cmd_upd = new OleDbCommand(sql_cmd, m_conn);
-			cmd_upd.Parameters.AddWithValue("@description", (object)str_title ?? "");
-			cmd_upd.Parameters.AddWithValue("@memo", (object)str_text ?? "");
+			cmd_upd.Parameters.AddWithValue("@description", str_title ?? "");
+			cmd_upd.Parameters.AddWithValue("@memo", str_text ?? "");
 
 			try
 			{

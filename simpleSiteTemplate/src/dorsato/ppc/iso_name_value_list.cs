@@ -149,7 +149,7 @@ namespace dorsato.ppc
                 if (item == null)
                     return 0;
                 // Reads the item's id, not val, so it can differ from selected_value_string.
-                return System.Convert.ToInt32(item.id);
+                return item.id;
             }
         }
 
@@ -195,7 +195,7 @@ namespace dorsato.ppc
                 return 0;
             iso_name_value_item item = (iso_name_value_item)this.List[ndx];
             if (item != null)
-                return System.Convert.ToInt32(item.id);
+                return item.id;
             return 0;
         }
 
@@ -309,9 +309,6 @@ namespace dorsato.ppc
             string name;
             string val;
             int assign_string_len = assign_string.Length;
-            bool b;
-
-            b = str.StartsWith(assign_string);
 
             // Only the first assign string splits the line, so "k=a=b" gives k/"a=b".
             assign_ndx = str.IndexOf(assign_string, ndx + 1);

@@ -99,8 +99,7 @@ namespace dorsato.ppc
 
         public void add(string str_choice)
 		{
-			string s = str_choice;
-			List.Add(s);
+			List.Add(str_choice);
 		}
 
         /// <summary>
