@@ -165,9 +165,9 @@ namespace simpleSiteTemplate
 			string str_style = (c.PreferredWidthType != WdPreferredWidthType.wdPreferredWidthPercent)? ""
 								: "width=\"" +  ((int)c.PreferredWidth).ToString () + "%\"" ;
 			string s_out = str_margin + "<td class=\"" + str_td_class + "\" " + str_style + " valign=\"top\">";
-			// ndd follows ndx so the walk below advances one Word paragraph for each index step
+			// para_ndx follows ndx so the walk below advances one Word paragraph for each index step
 			// taken by convert_paragraph, and stops at the paragraph after the cell's last one.
-			int ndd = ndx;
+			int para_ndx = ndx;
 			// Paragraphs are indexed from 1 in the Word object model.
 			Microsoft.Office.Interop.Word.Paragraph para = c.Range.Paragraphs[1];
 			// process all paragraphs in the cell
@@ -176,9 +176,9 @@ namespace simpleSiteTemplate
 				s_out += convert_paragraph(para, false, is_list, true, ref ndx);
 
 				// move to the next word paragraph
-				while (ndd < ndx)
+				while (para_ndx < ndx)
 				{
-					ndd++;
+					para_ndx++;
 					para = para.Next(ref missing);
 					if (para == null) break;
 				}
@@ -306,45 +306,45 @@ namespace simpleSiteTemplate
 				// If ndx has not moved after the walk, no list paragraph was converted, and the
 				// output is thrown away.
 				int n_ndx_begin = ndx;
-				string sa;
-				int n_pnnn_level_no = r.ListFormat.ListLevelNumber;
+				string str_item;
+				int n_open_level_no = r.ListFormat.ListLevelNumber;
 				int n_lf_level_no ;
 				int n_list_levels = 1;
 				// The walk starts at the first list paragraph and goes on with Next until it
 				// reaches a paragraph that is not in a list.
-				Microsoft.Office.Interop.Word.Paragraph pnnn = r.ListParagraphs[1];
+				Microsoft.Office.Interop.Word.Paragraph list_para = r.ListParagraphs[1];
 				s_out += m_html_attrib_list.start_tag;
 				m_html_list_stack.Push(m_html_attrib_list);
-				while (is_list_range(pnnn.Range))
+				while (is_list_range(list_para.Range))
 				{
-					n_lf_level_no = pnnn.Range.ListFormat.ListLevelNumber;
+					n_lf_level_no = list_para.Range.ListFormat.ListLevelNumber;
 					// Each step down a level opens a nested <ul> and is counted, so the number of
 					// closing tags at the end matches the number opened.
-					if (n_lf_level_no > n_pnnn_level_no)
+					if (n_lf_level_no > n_open_level_no)
 					{
 						s_out += m_html_attrib_list.start_tag;
                         
                         m_html_list_stack.Push(m_html_attrib_list);
 						n_list_levels++;
-						n_pnnn_level_no++;
+						n_open_level_no++;
 					}
-					else if ((n_lf_level_no < n_pnnn_level_no) && (n_list_levels > 0))
+					else if ((n_lf_level_no < n_open_level_no) && (n_list_levels > 0))
 					{
 						s_out += m_html_attrib_list.end_tag;
 						m_html_list_stack.Pop();
 						n_list_levels--;
-						n_pnnn_level_no--;
+						n_open_level_no--;
 					}
 					// is_list is true here, so paragraph marks and page breaks inside items don't
 					// add line breaks.
-					sa = convert_paragraph(pnnn, is_title, true, is_table, ref ndx);
-					if (sa.Length > 0)
-						s_out += "\n<li>" + sa + "</li>";
+					str_item = convert_paragraph(list_para, is_title, true, is_table, ref ndx);
+					if (str_item.Length > 0)
+						s_out += "\n<li>" + str_item + "</li>";
 
-					pnnn = pnnn.Next(ref missing);
+					list_para = list_para.Next(ref missing);
 					// Next returns null after the last paragraph of the document; without this
 					// check the loop would call into a null reference.
-					if (pnnn == null) break;	// important !!!
+					if (list_para == null) break;	// important !!!
 				}
 				if( n_ndx_begin == ndx)
 				{

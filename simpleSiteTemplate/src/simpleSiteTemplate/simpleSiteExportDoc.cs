@@ -240,18 +240,18 @@ namespace simpleSiteTemplate
         /// </summary>
         internal void display_config_status(Label dest_label_status )
         {
-            iso_name_value_list lst_style1 = m_settings.err_unfound_styles_list(m_doc.style_list) ;
-            iso_name_value_list lst_style2 = m_settings.err_empty_styles_list();
+            iso_name_value_list lst_unfound_styles = m_settings.err_unfound_styles_list(m_doc.style_list) ;
+            iso_name_value_list lst_empty_styles = m_settings.err_empty_styles_list();
             string str = "";
             
-            if (lst_style1.count > 0)
+            if (lst_unfound_styles.count > 0)
             {
-                str += "\r\n" + lst_style1.count + " Style(s) not found in the doucment.";
+                str += "\r\n" + lst_unfound_styles.count + " Style(s) not found in the doucment.";
                 
             }
-            if (lst_style2.count > 0)
+            if (lst_empty_styles.count > 0)
             {
-                str += "\r\n" + lst_style2.count + " Empty style mappjng value(s).";
+                str += "\r\n" + lst_empty_styles.count + " Empty style mappjng value(s).";
 
             }
             if (str.Length > 0)
@@ -388,9 +388,9 @@ namespace simpleSiteTemplate
 
         private void btn_config_Click(object sender, EventArgs e)
         {
-            app_config about_box = new app_config(m_doc , this );
+            app_config dlg = new app_config(m_doc , this );
 
-            about_box.ShowDialog();
+            dlg.ShowDialog();
         }
 
         /// <summary>
@@ -415,10 +415,10 @@ namespace simpleSiteTemplate
 
         private void btn_config_eerors_Click(object sender, EventArgs e)
         {
-            app_config_errors about_box = new app_config_errors(this);
+            app_config_errors dlg = new app_config_errors(this);
 
-            about_box.ShowDialog();
-            about_box.Dispose();
+            dlg.ShowDialog();
+            dlg.Dispose();
 
         }
     }
